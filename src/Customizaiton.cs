@@ -1,0 +1,14 @@
+namespace TALNORIO
+{
+    class Customizaiton
+    {
+        /// <summary>
+        /// The Name of the user whose UserId is given, for the panel's welcome.
+        /// </summary>
+        public string getUserName(int userID)
+        {
+            TALNORIO_DBDataSetTableAdapters.UserDetailsTableAdapter userDetailsAdapter = new TALNORIO_DBDataSetTableAdapters.UserDetailsTableAdapter();
+            return userDetailsAdapter.GetData().FindByUserId(userID).Name;
+        }
+    }
+}

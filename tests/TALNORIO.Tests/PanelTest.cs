@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TALNORIO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test starts on a new database, made by the program's own start code in a new
+/// ApplicationData folder, and drives the admin panel through its own event handlers.
+/// </summary>
+public abstract class PanelTest : IDisposable
+{
+    protected static readonly string AppData = Path.Combine(Path.GetTempPath(), "talnorio-tests-" + Guid.NewGuid().ToString("N"));
+    protected static readonly string DatabaseFile = Path.Combine(AppData, "TALNORIO", "TALNORIO_DB.sdf");
+    protected AdminPanelForm Panel;
+
+    protected PanelTest()
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", AppData);
+        if (Directory.Exists(AppData))
+            Directory.Delete(AppData, true);
+        Program.OpenDatabase();
+    }
+
+    /// <summary>Opens a panel, as the start does, and waits for its questions grid to load.</summary>
+    protected AdminPanelForm Open(int userId = -1)
+    {
+        Close();
+        Panel = new AdminPanelForm(userId);
+        Panel.Show();
+        WaitForGrid();
+        return Panel;
+    }
+
+    /// <summary>Closes the panel, answering Yes to its log-out question.</summary>
+    protected void Close()
+    {
+        if (Panel == null)
+            return;
+        Answer(() => Panel.Close(), "Yes");
+        Panel.Dispose();
+        Panel = null;
+    }
+
+    /// <summary>Pumps messages until the background worker has loaded the questions grid.</summary>
+    protected void WaitForGrid()
+    {
+        BackgroundWorker worker = Field<BackgroundWorker>("backgroundWorker");
+        while (worker.IsBusy)
+            Application.DoEvents();
+        Application.DoEvents();
+    }
+
+    protected T Field<T>(string name)
+    {
+        return (T)typeof(AdminPanelForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Panel);
+    }
+
+    protected object Call(string method, params object[] arguments)
+    {
+        try
+        {
+            return typeof(AdminPanelForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Panel, arguments);
+        }
+        catch (TargetInvocationException e)
+        {
+            throw e.InnerException;
+        }
+    }
+
+    /// <summary>Raises a button's, link's or picture box's click handler.</summary>
+    protected void Click(string handler)
+    {
+        Call(handler, null, EventArgs.Empty);
+    }
+
+    /// <summary>Clicks a grid's cell at column, row, as the mouse does on an edit, delete or view image.</summary>
+    protected void ClickCell(string grid, string handler, int column, int row)
+    {
+        Call(handler, Field<DataGridView>(grid), new DataGridViewCellEventArgs(column, row));
+    }
+
+    /// <summary>
+    /// Runs action and answers each modal window it opens: a message box by clicking the next of
+    /// buttons (OK when none is left), any other window by closing it. Returns what was shown: a
+    /// message box as "caption: text", another window as the Form.
+    /// </summary>
+    protected static List<object> Answer(Action action, params string[] buttons)
+    {
+        List<object> shown = new List<object>();
+        int next = 0;
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                if (form.GetType().Name != "MessageBoxForm")
+                {
+                    shown.Add(form);
+                    form.Close();
+                    continue;
+                }
+                shown.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                string button = next < buttons.Length ? buttons[next++] : "OK";
+                form.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            }
+        };
+        timer.Start();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
+        return shown;
+    }
+
+    public void Dispose()
+    {
+        Close();
+    }
+}
