@@ -91,6 +91,7 @@ namespace TALNORIO
             rbOption1.Checked = true;
             if (editMode)
             {
+                checkBoxMultipleQuestions.Enabled = true;
                 checkBoxMultipleQuestions.Checked = false;
                 textBoxMultiStatement.Text = "";
                 textBoxMultiStatement.Visible = false;
