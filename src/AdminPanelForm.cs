@@ -809,6 +809,7 @@ namespace TALNORIO
                             textBoxUserTypeName.Text = "";
                             checkBoxIsAdmin.Checked = false;
                             userTypeID = 0;
+                            editModeUserTypes = false;
                         }
                     }
                     else
@@ -849,6 +850,8 @@ namespace TALNORIO
         {
             textBoxUserTypeName.Text = "";
             checkBoxIsAdmin.Checked = false;
+            userTypeID = 0;
+            editModeUserTypes = false;
         }
         private void textBoxUserTypeName_KeyPress(object sender, KeyPressEventArgs e)
         {
