@@ -87,11 +87,13 @@ public abstract class PanelTest : IDisposable
     }
 
     /// <summary>
-    /// Runs action and answers each modal window it opens: a message box by clicking the next of
-    /// buttons (OK when none is left), any other window by closing it. Returns what was shown: a
-    /// message box as "caption: text", another window as the Form.
+    /// Runs action and answers each modal window it opens with the next of answers: a message
+    /// box by clicking that button, a folder or file dialog by choosing that path. A message box
+    /// with no answer left gets OK, a dialog is cancelled, and any other window is closed.
+    /// Returns what was shown: a message box as "caption: text", a dialog by its title, another
+    /// window as the Form.
     /// </summary>
-    protected static List<object> Answer(Action action, params string[] buttons)
+    protected static List<object> Answer(Action action, params string[] answers)
     {
         List<object> shown = new List<object>();
         int next = 0;
@@ -100,15 +102,35 @@ public abstract class PanelTest : IDisposable
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
             {
-                if (form.GetType().Name != "MessageBoxForm")
+                string answer = next < answers.Length ? answers[next] : null;
+                FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    shown.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                    next++;
+                    form.Controls.OfType<Button>().First(b => b.Text == (answer ?? "OK")).PerformClick();
+                }
+                else if (owner != null)
+                {
+                    shown.Add(form.Text);
+                    next++;
+                    if (answer == null)
+                    {
+                        form.Close();
+                        continue;
+                    }
+                    object dialog = owner.GetValue(form);
+                    if (dialog is FolderBrowserDialog)
+                        ((FolderBrowserDialog)dialog).SelectedPath = answer;
+                    else
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = answer;
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+                else
                 {
                     shown.Add(form);
                     form.Close();
-                    continue;
                 }
-                shown.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                string button = next < buttons.Length ? buttons[next++] : "OK";
-                form.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             }
         };
         timer.Start();
