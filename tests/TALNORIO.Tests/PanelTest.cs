@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -55,6 +56,19 @@ public abstract class PanelTest : IDisposable
         while (worker.IsBusy)
             Application.DoEvents();
         Application.DoEvents();
+    }
+
+    /// <summary>Writes a one-colour PNG of the given width into the test's folder, for a file dialog to pick.</summary>
+    protected static string ImageFile(Color color, int width = 8)
+    {
+        string file = Path.Combine(AppData, color.Name + ".png");
+        using (Bitmap bitmap = new Bitmap(width, 10))
+        {
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                graphics.Clear(color);
+            bitmap.Save(file);
+        }
+        return file;
     }
 
     protected T Field<T>(string name)

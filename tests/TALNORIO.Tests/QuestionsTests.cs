@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TALNORIO;
@@ -12,18 +11,6 @@ public class QuestionsTests : PanelTest
     private DataGridView Grid
     {
         get { return Field<DataGridView>("dgvQuestions"); }
-    }
-
-    private string ImageFile(Color color)
-    {
-        string file = Path.Combine(AppData, color.Name + ".png");
-        using (Bitmap bitmap = new Bitmap(8, 8))
-        {
-            using (Graphics graphics = Graphics.FromImage(bitmap))
-                graphics.Clear(color);
-            bitmap.Save(file);
-        }
-        return file;
     }
 
     /// <summary>Fills the question form as a user types, then clicks Save; returns the messages shown.</summary>

@@ -31,18 +31,6 @@ public class ReportsSettingsBackupTests : PanelTest
         new ExamsTableAdapter().Update(data.Exams);
     }
 
-    private string ImageFile(Color color, int width)
-    {
-        string file = Path.Combine(AppData, color.Name + ".png");
-        using (Bitmap bitmap = new Bitmap(width, 10))
-        {
-            using (Graphics graphics = Graphics.FromImage(bitmap))
-                graphics.Clear(color);
-            bitmap.Save(file);
-        }
-        return file;
-    }
-
     [Fact]
     public void ReportsListTheExamsViewOneAndDeleteOne()
     {
