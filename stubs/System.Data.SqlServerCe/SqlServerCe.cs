@@ -2,6 +2,7 @@
 // is served by no package registry here. It is not the real library: it hands every call on to
 // SQLite through Mono.Data.Sqlite, and turns the T-SQL that SQLite lacks (TOP n, IDENTITY columns)
 // into SQLite's own forms. Only the members that TALNORIO calls are here.
+using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -28,6 +29,7 @@ namespace System.Data.SqlServerCe
     public sealed class SqlCeConnection : DbConnection
     {
         internal readonly SqliteConnection Inner = new SqliteConnection();
+        internal readonly List<SqliteCommand> Commands = new List<SqliteCommand>();
 
         public SqlCeConnection(string connectionString)
         {
@@ -56,7 +58,15 @@ namespace System.Data.SqlServerCe
             Inner.Open();
         }
 
-        public override void Close() { Inner.Close(); }
+        /// <summary>Frees the statements of this connection's commands first, as SQLite keeps the file open while any is left.</summary>
+        public override void Close()
+        {
+            foreach (SqliteCommand command in Commands)
+                command.Connection = null;
+            Commands.Clear();
+            Inner.Close();
+        }
+
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return Inner.BeginTransaction(isolationLevel); }
         protected override DbCommand CreateDbCommand() { return CreateCommand(); }
 
@@ -68,7 +78,10 @@ namespace System.Data.SqlServerCe
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                Close();
                 Inner.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
@@ -102,6 +115,8 @@ namespace System.Data.SqlServerCe
         private SqliteCommand Translated()
         {
             inner.Connection = connection.Inner;
+            if (!connection.Commands.Contains(inner))
+                connection.Commands.Add(inner);
             inner.CommandText = Translate(CommandText);
             return inner;
         }
