@@ -163,7 +163,9 @@ namespace TALNORIO
                 }
                 else if (editMode)
                 {
-                    if (!row.IsStatementIdNull())
+                    if (!row.IsStatementIdNull() && textBoxMultiStatement.TextLength == 0)
+                        row.SetStatementIdNull();
+                    else if (!row.IsStatementIdNull())
                     {
                         statementRow.StatementText = textBoxMultiStatement.Text;
                         statementsAdapter.Update(statementRow);
@@ -189,7 +191,8 @@ namespace TALNORIO
                 row.RightAnswer = option;
 
                 row.IsDeleted = false;
-                row.CreatedDate = DateTime.Now;
+                if (questionID == 0)
+                    row.CreatedDate = DateTime.Now;
                 row.UpdatedDate = DateTime.Now;
 
                 if (pictureBoxQuestion.Image != null && checkBoxQuestion.Checked)
@@ -319,6 +322,7 @@ namespace TALNORIO
                 SqlCeDataAdapter da = new SqlCeDataAdapter(command);
                 DataSet ds = new DataSet();
                 da.Fill(ds, "Questions");
+                conection.Close();
                 dgvQuestions.DataSource = ds.Tables["Questions"].DefaultView;
                 textBoxCurrentPage.Text = (CurrentPage + 1).ToString();
                 labelTotal.Text = "Total: " + TotalRecords + " Records";
@@ -509,17 +513,17 @@ namespace TALNORIO
             {
                 if (opfQuestion.CheckFileExists)
                 {
+                    pictureBoxQuestion.Image = byteArrayToImage(File.ReadAllBytes(opfQuestion.FileName));
                     pictureBoxQuestion.Visible = true;
                     labelQuestion.Visible = true;
                     checkBoxQuestion.Enabled = checkBoxQuestion.Checked = true;
-                    pictureBoxQuestion.Image = Image.FromFile(opfQuestion.FileName);
                     labelQuestion.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfQuestion.FileName))) + Path.GetExtension(opfQuestion.FileName);
                 }
                 else
                     return;
             }
             catch (Exception)
-            { }
+            { ShowErrorMessage("Image", "The chosen file is not an image."); }
         }
         
         private void opfOption1_FileOk(object sender, CancelEventArgs e)
@@ -528,17 +532,17 @@ namespace TALNORIO
             {
                 if (opfOption1.CheckFileExists)
                 {
+                    pictureBoxOption1.Image = byteArrayToImage(File.ReadAllBytes(opfOption1.FileName));
                     pictureBoxOption1.Visible = true;
                     labelOption1.Visible = true;
                     checkBoxOption1.Enabled = checkBoxOption1.Checked = true;
-                    pictureBoxOption1.Image = Image.FromFile(opfOption1.FileName);
                     labelOption1.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption1.FileName))) + Path.GetExtension(opfOption1.FileName);
                 }
                 else
                     return;
             }
             catch (Exception)
-            { }
+            { ShowErrorMessage("Image", "The chosen file is not an image."); }
         }
 
         private void opfOption2_FileOk(object sender, CancelEventArgs e)
@@ -547,17 +551,17 @@ namespace TALNORIO
             {
                 if (opfOption2.CheckFileExists)
                 {
+                    pictureBoxOption2.Image = byteArrayToImage(File.ReadAllBytes(opfOption2.FileName));
                     pictureBoxOption2.Visible = true;
                     labelOption2.Visible = true;
                     checkBoxOption2.Enabled = checkBoxOption2.Checked = true;
-                    pictureBoxOption2.Image = Image.FromFile(opfOption2.FileName);
                     labelOption2.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption2.FileName))) + Path.GetExtension(opfOption2.FileName);
                 }
                 else
                     return;
             }
             catch (Exception)
-            { }
+            { ShowErrorMessage("Image", "The chosen file is not an image."); }
            
         }
 
@@ -567,17 +571,17 @@ namespace TALNORIO
             {
                 if (opfOption3.CheckFileExists)
                 {
+                    pictureBoxOption3.Image = byteArrayToImage(File.ReadAllBytes(opfOption3.FileName));
                     pictureBoxOption3.Visible = true;
                     labelOption3.Visible = true;
                     checkBoxOption3.Enabled = checkBoxOption3.Checked = true;
-                    pictureBoxOption3.Image = Image.FromFile(opfOption3.FileName);
                     labelOption3.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption3.FileName))) + Path.GetExtension(opfOption3.FileName);
                 }
                 else
                     return;
             }
             catch (Exception)
-            { }
+            { ShowErrorMessage("Image", "The chosen file is not an image."); }
             
         }
 
@@ -587,17 +591,17 @@ namespace TALNORIO
             {
                 if (opfOption4.CheckFileExists)
                 {
+                    pictureBoxOption4.Image = byteArrayToImage(File.ReadAllBytes(opfOption4.FileName));
                     pictureBoxOption4.Visible = true;
                     labelOption4.Visible = true;
                     checkBoxOption4.Enabled = checkBoxOption4.Checked = true;
-                    pictureBoxOption4.Image = Image.FromFile(opfOption4.FileName);
                     labelOption4.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption4.FileName))) + Path.GetExtension(opfOption4.FileName);
                 }
                 else
                     return;
             }
             catch (Exception)
-            { }
+            { ShowErrorMessage("Image", "The chosen file is not an image."); }
           
         }
         private string checkImageName(string imageName)
@@ -625,6 +629,7 @@ namespace TALNORIO
             {
                 if (e.ColumnIndex == 18)
                 {
+                    clearQuestionForm();
                     if (Convert.ToString(dgvQuestions.Rows[e.RowIndex].Cells[21].Value) != "")
                     {
                         textBoxMultiStatement.Visible = true;
@@ -1164,12 +1169,12 @@ namespace TALNORIO
                         if (b.Name == "buttonUploadLogo")
                         {
                             pictureBoxLogoImage.Visible = true;
-                            pictureBoxLogoImage.Image = Image.FromFile(opfile.FileName);
+                            pictureBoxLogoImage.Image = byteArrayToImage(File.ReadAllBytes(opfile.FileName));
                         }
                         else if (b.Name == "buttonUploadBG")
                         {
                             pictureBoxBackGroundImage.Visible = true;
-                            pictureBoxBackGroundImage.Image = Image.FromFile(opfile.FileName);
+                            pictureBoxBackGroundImage.Image = byteArrayToImage(File.ReadAllBytes(opfile.FileName));
                         }
                     }
                     else

@@ -200,6 +200,11 @@ namespace TALNORIO
             {
                 return IsNull("StatementId");
             }
+
+            public void SetStatementIdNull()
+            {
+                this["StatementId"] = Convert.DBNull;
+            }
         }
 
         public partial class StatementsRow : DataRow

@@ -100,6 +100,12 @@ public class QuestionsTests : PanelTest
         Assert.Equal("Shared text", Grid.Rows[0].Cells[21].Value);
         Assert.IsType<byte[]>(Grid.Rows[0].Cells[15].Value);
         Assert.Equal("Other question?", Grid.Rows[1].Cells[2].Value);
+
+        ClickCell("dgvQuestions", "dgvQuestions_CellContentClick", 18, 0);
+        ClickCell("dgvQuestions", "dgvQuestions_CellContentClick", 18, 1);
+        Assert.Null(Field<PictureBox>("pictureBoxOption4").Image);
+        Save("Other question?");
+        Assert.Equal(System.DBNull.Value, Grid.Rows[1].Cells[15].Value);
     }
 
     [Fact]
