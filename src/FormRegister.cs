@@ -21,7 +21,7 @@ namespace TALNORIO
             webBrowser1.WebBrowserShortcutsEnabled = false;
             // The ten-character random value in the ram parameter makes every load request a
             // distinct URL.
-            Uri x = new Uri("http://web.registration.example:10001/userreg.html?uTypes=USER&ram=" + sRandom(10));
+            Uri x = new Uri("https://web.registration.example:10001/userreg.html?uTypes=USER&ram=" + sRandom(10));
             webBrowser1.Url = x;
         }
 

@@ -26,8 +26,10 @@ namespace TALNORIO
             TALNORIO.FormMain.f.FormDelegateFun("showGategory", "");
 
             Thread t1 = new Thread(new ThreadStart(Monitoring.Monitoring_Login_loop));//新建一个线程
+            t1.IsBackground = true;
             t1.Start();
             Thread t2 = new Thread(new ThreadStart(Monitoring.Monitoring_GetMsgLoop));//新建一个线程
+            t2.IsBackground = true;
             t2.Start();
 
             FormMain.f.FormDelegateFun("setLable4Show", null);
@@ -196,7 +198,7 @@ namespace TALNORIO
             string szCmd = "";
             // Entries look like "x-y;x-y;". Empty entries and entries without exactly one '-' are
             // skipped. The rest become RES commands that are fed through CmdDeail as if they had
-            // come from the queue. The field order here is x then y, the reverse of ResPhone.
+            // come from the queue. The field order here is y then x, as in ResPhone.
             string[] szPhnoes = phone.Split(';');
             foreach (string s1 in szPhnoes)
             {
@@ -204,7 +206,7 @@ namespace TALNORIO
                     continue;
                 string[] s2 = s1.Split('-');
                 if (s2.Length == 2)
-                    szCmd += "RES&" + s2[0] + "&" + s2[1] + "[End]";
+                    szCmd += "RES&" + s2[1] + "&" + s2[0] + "[End]";
             }
             CmdDeail(szCmd);
             TALNORIO.FormMain.f.FormDelegateFun("setLable3Show", "发送命令成功!");
