@@ -21,8 +21,7 @@ namespace TALNORIO
             webBrowser1.WebBrowserShortcutsEnabled = false;
             // The ten-character random value in the ram parameter makes every load request a
             // distinct URL.
-            Uri x = new Uri("https://web.registration.example:10001/userreg.html?uTypes=USER&ram=" + sRandom(10));
-            webBrowser1.Url = x;
+            webBrowser1.Url = new Uri("https://web.registration.example:10001/userreg.html?uTypes=USER&ram=" + sRandom(10));
         }
 
         /// <summary>
@@ -32,7 +31,7 @@ namespace TALNORIO
         /// </summary>
         private static string sRandom(int count)
         {
-            string[] array = new string[]
+            string[] characters = new string[]
             {
                 "0",
                 "1",
@@ -97,30 +96,28 @@ namespace TALNORIO
                 "Y",
                 "Z"
             };
-            string text = "";
-            int num = -1;
+            string result = "";
+            int previousIndex = -1;
             Random random = new Random();
             for (int i = 0; i < count; i++)
             {
                 // The first character uses the generator created above. Each later one gets a new
                 // generator seeded from the position, the previous index and the clock.
-                bool flag = num != -1;
-                if (flag)
+                if (previousIndex != -1)
                 {
-                    random = new Random(i * num * (int)DateTime.Now.Ticks);
+                    random = new Random(i * previousIndex * (int)DateTime.Now.Ticks);
                 }
-                int num2 = random.Next(array.Length);
-                bool flag2 = num == num2;
+                int index = random.Next(characters.Length);
                 // If a draw repeats the previous character, the whole string is built again from
                 // the start, not just that position.
-                if (flag2)
+                if (index == previousIndex)
                 {
-                    return FormRegister.sRandom(count);
+                    return sRandom(count);
                 }
-                num = num2;
-                text += array[num];
+                previousIndex = index;
+                result += characters[previousIndex];
             }
-            return text;
+            return result;
         }
 	    #region Windows Designer generated code
 
