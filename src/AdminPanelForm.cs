@@ -32,7 +32,7 @@ namespace TALNORIO
         private bool editModeUserTypes = false;
         private bool editModeUserDetails = false;
         private bool editModeSettings = false;
-        private Customizaiton custom = new Customizaiton();
+        private Customization custom = new Customization();
         BindingSource bs = new BindingSource();
         BindingSource bindingSource = new BindingSource();
         int TotalRecords = 0;
@@ -315,14 +315,14 @@ namespace TALNORIO
                 offset = CurrentPage * PageSize;
                 string cmdText = "SELECT TOP " + PageSize + "Questions.QuestionID, Questions.QuestionText, Questions.Option1, Questions.Option2, Questions.Option3, Questions.Option4, Questions.RightAnswer, Questions.QuestionImage, Questions.IsDeleted, Questions.CreatedDate, Questions.UpdatedDate, Questions.Option1Image, Questions.Option2Image, Questions.Option3Image, Questions.Option4Image, Questions.Standard, Questions.CategoryId,Questions.StatementId, Statements.StatementText FROM Questions LEFT OUTER  JOIN  Statements ON Questions.StatementId = Statements.StatementId Where QuestionID NOT IN (SELECT TOP " + offset + " QuestionID FROM Questions) ORDER BY QuestionID";
 
-                SqlCeConnection conection = new SqlCeConnection(Properties.Settings.Default.TALNORIO_DBConnectionString);
-                conection.Open();
-                SqlCeCommand command = conection.CreateCommand();
+                SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.TALNORIO_DBConnectionString);
+                connection.Open();
+                SqlCeCommand command = connection.CreateCommand();
                 command.CommandText = cmdText;
                 SqlCeDataAdapter da = new SqlCeDataAdapter(command);
                 DataSet ds = new DataSet();
                 da.Fill(ds, "Questions");
-                conection.Close();
+                connection.Close();
                 dgvQuestions.DataSource = ds.Tables["Questions"].DefaultView;
                 textBoxCurrentPage.Text = (CurrentPage + 1).ToString();
                 labelTotal.Text = "Total: " + TotalRecords + " Records";
@@ -373,7 +373,7 @@ namespace TALNORIO
                 MessageBox.Show("Unable to load questions. Please try again later.", "Error loading Questions", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private void addEditAndDeleteButtons(DataGridView gridView, int EditLocation, int DeleteLoction)
+        private void addEditAndDeleteButtons(DataGridView gridView, int EditLocation, int DeleteLocation)
         {
             DataGridViewImageColumn editCol = new DataGridViewImageColumn();
             editCol.Name = "EditColumn";
@@ -389,7 +389,7 @@ namespace TALNORIO
             Bitmap btnDelete = new Bitmap(Properties.Resources.Delete);
             delCol.Image = btnDelete;
             delCol.Width = 40;
-            gridView.Columns.Insert(DeleteLoction, delCol);
+            gridView.Columns.Insert(DeleteLocation, delCol);
         }
         private void generateSerialNumbers(DataGridView gridView)
         {
@@ -1037,7 +1037,7 @@ namespace TALNORIO
         {
             if (isValid())
             {
-                if (isPassowrdValid())
+                if (isPasswordValid())
                 {
                     if (!editModeUserDetails)
                     {
@@ -1087,7 +1087,7 @@ namespace TALNORIO
             else
                 return true;
         }
-        private bool isPassowrdValid()
+        private bool isPasswordValid()
         {
             return (txtPassword.Text == txtConfirmPassword.Text) ? true : false; 
         }
@@ -1308,13 +1308,13 @@ namespace TALNORIO
                 dgvExams.Columns[12].HeaderText = "Standard";
                 dgvExams.Columns[12].DisplayIndex = 5;
                 
-                DataGridViewImageColumn willOpenReport = new DataGridViewImageColumn();
-                willOpenReport.Name = "ViewColumn";
-                willOpenReport.HeaderText = "";
-                willOpenReport.Width = 70;
+                DataGridViewImageColumn viewCol = new DataGridViewImageColumn();
+                viewCol.Name = "ViewColumn";
+                viewCol.HeaderText = "";
+                viewCol.Width = 70;
                 Bitmap btnView = new Bitmap(Properties.Resources.detail);
-                willOpenReport.Image = btnView;
-                dgvExams.Columns.Insert(13, willOpenReport);
+                viewCol.Image = btnView;
+                dgvExams.Columns.Insert(13, viewCol);
 
                 
                 DataGridViewImageColumn delCol = new DataGridViewImageColumn();
@@ -1377,10 +1377,10 @@ namespace TALNORIO
 
                 string pathToExport = ""; //path where backup has to be saved
 
-                FolderBrowserDialog saveFileDialog1 = new FolderBrowserDialog();
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
-                    pathToExport = saveFileDialog1.SelectedPath;
+                    pathToExport = folderBrowserDialog.SelectedPath;
                     string path = "TALNORIO";
                     string file = "TALNORIO_DB.sdf";
                     string pathToIncludeFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), path);

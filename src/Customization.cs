@@ -1,6 +1,6 @@
 namespace TALNORIO
 {
-    class Customizaiton
+    class Customization
     {
         /// <summary>
         /// The Name of the user whose UserId is given, for the panel's welcome.
