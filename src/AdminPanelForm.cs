@@ -408,7 +408,7 @@ namespace TALNORIO
             if (pageNumber == 1)
                 SerialNo = 1;
             else
-                SerialNo = ((pageNumber - 1) * 40) + 1;
+                SerialNo = ((pageNumber - 1) * PageSize) + 1;
                
 
             foreach (DataGridViewRow row in gridView.Rows)
@@ -517,7 +517,7 @@ namespace TALNORIO
                     pictureBoxQuestion.Visible = true;
                     labelQuestion.Visible = true;
                     checkBoxQuestion.Enabled = checkBoxQuestion.Checked = true;
-                    labelQuestion.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfQuestion.FileName))) + Path.GetExtension(opfQuestion.FileName);
+                    labelQuestion.Text = checkImageName(Path.GetFileNameWithoutExtension(opfQuestion.FileName)) + Path.GetExtension(opfQuestion.FileName);
                 }
                 else
                     return;
@@ -536,7 +536,7 @@ namespace TALNORIO
                     pictureBoxOption1.Visible = true;
                     labelOption1.Visible = true;
                     checkBoxOption1.Enabled = checkBoxOption1.Checked = true;
-                    labelOption1.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption1.FileName))) + Path.GetExtension(opfOption1.FileName);
+                    labelOption1.Text = checkImageName(Path.GetFileNameWithoutExtension(opfOption1.FileName)) + Path.GetExtension(opfOption1.FileName);
                 }
                 else
                     return;
@@ -555,7 +555,7 @@ namespace TALNORIO
                     pictureBoxOption2.Visible = true;
                     labelOption2.Visible = true;
                     checkBoxOption2.Enabled = checkBoxOption2.Checked = true;
-                    labelOption2.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption2.FileName))) + Path.GetExtension(opfOption2.FileName);
+                    labelOption2.Text = checkImageName(Path.GetFileNameWithoutExtension(opfOption2.FileName)) + Path.GetExtension(opfOption2.FileName);
                 }
                 else
                     return;
@@ -575,7 +575,7 @@ namespace TALNORIO
                     pictureBoxOption3.Visible = true;
                     labelOption3.Visible = true;
                     checkBoxOption3.Enabled = checkBoxOption3.Checked = true;
-                    labelOption3.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption3.FileName))) + Path.GetExtension(opfOption3.FileName);
+                    labelOption3.Text = checkImageName(Path.GetFileNameWithoutExtension(opfOption3.FileName)) + Path.GetExtension(opfOption3.FileName);
                 }
                 else
                     return;
@@ -595,7 +595,7 @@ namespace TALNORIO
                     pictureBoxOption4.Visible = true;
                     labelOption4.Visible = true;
                     checkBoxOption4.Enabled = checkBoxOption4.Checked = true;
-                    labelOption4.Text = checkImageName(Convert.ToString(Path.GetFileNameWithoutExtension(opfOption4.FileName))) + Path.GetExtension(opfOption4.FileName);
+                    labelOption4.Text = checkImageName(Path.GetFileNameWithoutExtension(opfOption4.FileName)) + Path.GetExtension(opfOption4.FileName);
                 }
                 else
                     return;
@@ -835,7 +835,7 @@ namespace TALNORIO
                     row = userTypesAdapter.GetData().FindByUserTypeId(userTypeID);
 
                 row.UserTypeName = textBoxUserTypeName.Text;
-                row.IsAdmin = (checkBoxIsAdmin.Checked) ? true : false;
+                row.IsAdmin = checkBoxIsAdmin.Checked;
                 row.IsDeleted = false;
                 row.UpdatedDate = DateTime.Now;
                 if (userTypeID == 0)
@@ -1089,7 +1089,7 @@ namespace TALNORIO
         }
         private bool isPasswordValid()
         {
-            return (txtPassword.Text == txtConfirmPassword.Text) ? true : false; 
+            return txtPassword.Text == txtConfirmPassword.Text;
         }
         private void buttonCancelUser_Click(object sender, EventArgs e)
         {
@@ -1283,7 +1283,7 @@ namespace TALNORIO
                 }
               
                 dgvExams.Columns[3].HeaderText = "Exam Date";
-                dgvExams.Columns[3].DefaultCellStyle.Format = string.Format("dd MMM yyyy");
+                dgvExams.Columns[3].DefaultCellStyle.Format = "dd MMM yyyy";
                 dgvExams.Columns[3].Width = 150;
 
                 dgvExams.Columns[4].HeaderText = "Questions Attempted";
@@ -1291,11 +1291,11 @@ namespace TALNORIO
                 dgvExams.Columns[4].Width = 150;
 
                 dgvExams.Columns[5].HeaderText = "Start Time";
-                dgvExams.Columns[5].DefaultCellStyle.Format = string.Format("hh:mm tt");
+                dgvExams.Columns[5].DefaultCellStyle.Format = "hh:mm tt";
                 dgvExams.Columns[5].Width = 145;
 
                 dgvExams.Columns[6].HeaderText = "End Time";
-                dgvExams.Columns[6].DefaultCellStyle.Format = string.Format("hh:mm tt");
+                dgvExams.Columns[6].DefaultCellStyle.Format = "hh:mm tt";
                 dgvExams.Columns[6].Width = 145;
 
                 dgvExams.Columns[7].HeaderText = "Total Marks";
